@@ -10,20 +10,6 @@ namespace ALNOLIA
 		private bool DDSTABCONTROLSTOREInitialized;
 		private short DDSTABCONTROLSTORE;
 
-		public static VBSampleMenu DefInstance
-		{
-			get
-			{
-				if (m_vb6FormDefInstance == null || m_vb6FormDefInstance.IsDisposed) {
-					m_InitializingDefInstance = true;
-					m_vb6FormDefInstance = new VBSampleMenu();
-					m_InitializingDefInstance = false;
-				}
-				return m_vb6FormDefInstance;
-			}
-			set { m_vb6FormDefInstance = value; }
-		}
-
 		private void DevCloseButton_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
             TUSBPMC.Tusbpmc_Device_Close(Convert.ToInt16(Math.Round(Conversion.Val(Id1.Text))));

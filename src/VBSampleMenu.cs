@@ -12,7 +12,6 @@ namespace ALNOLIA
 	{
 		#region Controls
 
-		private System.ComponentModel.IContainer components;
 		public ToolTip ToolTip1;
 		private CheckBox _UnitSyncCheck;
 		private ComboBox _Id1;
@@ -229,6 +228,7 @@ namespace ALNOLIA
 		#region ArrayList
 
 		private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
+		private StaticLocalInitFlag staticLocalInitFlag;
 
 		#endregion
 
@@ -237,7 +237,7 @@ namespace ALNOLIA
 		[STAThread]
 		public static void Main()
 		{
-			System.Windows.Forms.Application.Run(My.MyProject.Forms.VBSampleMenu);
+			System.Windows.Forms.Application.Run(DefInstance);
 		}
 
 		#endregion

@@ -385,7 +385,15 @@ namespace ALNOLIA
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_TabControl1 != null)
+				{
+					_TabControl1.SelectedIndexChanged -= TabControl1_SelectedIndexChanged;
+				}
 				_TabControl1 = value;
+				if (_TabControl1 != null)
+				{
+					_TabControl1.SelectedIndexChanged += TabControl1_SelectedIndexChanged;
+				}
 			}
 		}
 
