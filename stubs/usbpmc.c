@@ -12,7 +12,7 @@ struct channel {
 	short strtSpeed, cnstSpeed, accRate, freqRange;
 	short pout, encoderSel, encoderMode, slowdownSel, limitmode, sync, holdOff;
 	int slowdown, counter;
-	short running, runDir;
+	short running;
 };
 
 static struct channel channels[2];
@@ -147,7 +147,6 @@ short Tusbpmc_Start_Control(short id, short ch, short dir_Renamed, short mode, i
 {
 	short r = check(id, ch);
 	if (r == 0) {
-		channels[ch].runDir = dir_Renamed;
 		channels[ch].running = mode == 0;
 		if (mode == 1)
 			channels[ch].counter += dir_Renamed == 0 ? IndexData : -IndexData;
