@@ -30,39 +30,46 @@ static short check(short id, short ch)
 	return opened && id == unit_id() && (ch == 0 || ch == 1) ? 0 : 1;
 }
 
-/* Appends "Name(arg, ...) = result" to the file USBPMC_LOG names, and gives back the result. */
-static short logged(short result, const char *format, ...)
+/* Appends one line to the file USBPMC_LOG names, when it names one. */
+static void append_log(const char *line)
 {
 	const char *path = getenv("USBPMC_LOG");
 	FILE *log = path ? fopen(path, "a") : NULL;
-	va_list args;
 	if (log) {
-		va_start(args, format);
-		vfprintf(log, format, args);
-		va_end(args);
-		fprintf(log, " = %d\n", result);
+		fprintf(log, "%s\n", line);
 		fclose(log);
 	}
+}
+
+/* Logs "Name(arg, ...) = result" and gives back the result. */
+static short logged(short result, const char *format, ...)
+{
+	char line[256];
+	int length;
+	va_list args;
+	va_start(args, format);
+	length = vsnprintf(line, sizeof line - 16, format, args);
+	va_end(args);
+	snprintf(line + length, 16, " = %d", result);
+	append_log(line);
 	return result;
 }
 
 short Tusbpmc_Device_Open(short id)
 {
-	if (id == unit_id())
+	short r = id == unit_id() ? 0 : 1;
+	if (r == 0)
 		opened = 1;
-	return logged(id == unit_id() ? 0 : 1, "Tusbpmc_Device_Open(%d)", id);
+	return logged(r, "Tusbpmc_Device_Open(%d)", id);
 }
 
 void Tusbpmc_Device_Close(short id)
 {
-	const char *path = getenv("USBPMC_LOG");
-	FILE *log = path ? fopen(path, "a") : NULL;
+	char line[64];
 	if (id == unit_id())
 		opened = 0;
-	if (log) {
-		fprintf(log, "Tusbpmc_Device_Close(%d)\n", id);
-		fclose(log);
-	}
+	snprintf(line, sizeof line, "Tusbpmc_Device_Close(%d)", id);
+	append_log(line);
 }
 
 short Tusbpmc_Set_Exec(short id, short ch, short strtSpeed, short cnstSpeed, short accRate, short freqRange)
