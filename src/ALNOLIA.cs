@@ -17,6 +17,8 @@ namespace ALNOLIA
             DevCloseButton.Enabled = false;
             DevOpenButton.Enabled = true;
             Id1.Enabled = true;
+            TabControl1.Enabled = false;
+            UnitSyncCheck.Enabled = false;
 		}
 
         private void DevOpenButton_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -363,7 +365,7 @@ namespace ALNOLIA
             //判定用
             short i;
 
-            if (Conversions.ToDouble(StartText21.Text) < 1 | Conversions.ToDouble(StartText21.Text) > 8191)
+            if (Conversion.Val(StartText21.Text) < 1 | Conversion.Val(StartText21.Text) > 8191)
             {
                 Interaction.MsgBox("初速値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
@@ -374,19 +376,19 @@ namespace ALNOLIA
                 cChk = 0;
             }
 
-            if (Conversions.ToDouble(ConstText21.Text) < 1 | Conversions.ToDouble(ConstText21.Text) > 8191)
+            if (Conversion.Val(ConstText21.Text) < 1 | Conversion.Val(ConstText21.Text) > 8191)
             {
                 Interaction.MsgBox("定速値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
             }
 
-            if (Conversions.ToDouble(RateText21.Text) < 1 | Conversions.ToDouble(RateText21.Text) > 8191)
+            if (Conversion.Val(RateText21.Text) < 1 | Conversion.Val(RateText21.Text) > 8191)
             {
                 Interaction.MsgBox("加減速レート値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
             }
 
-            if (Conversions.ToDouble(RangeText21.Text) < 1 | Conversions.ToDouble(RangeText21.Text) > 8191)
+            if (Conversion.Val(RangeText21.Text) < 1 | Conversion.Val(RangeText21.Text) > 8191)
             {
                 Interaction.MsgBox("周波数レンジ値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
@@ -409,7 +411,7 @@ namespace ALNOLIA
             //判定用
             short i;
 
-            if (Conversions.ToDouble(StartText10.Text) < 1 | Conversions.ToDouble(StartText10.Text) > 8191)
+            if (Conversion.Val(StartText10.Text) < 1 | Conversion.Val(StartText10.Text) > 8191)
             {
                 Interaction.MsgBox("初速値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
@@ -420,19 +422,19 @@ namespace ALNOLIA
                 cChk = 0;
             }
 
-            if (Conversions.ToDouble(ConstText10.Text) < 1 | Conversions.ToDouble(ConstText10.Text) > 8191)
+            if (Conversion.Val(ConstText10.Text) < 1 | Conversion.Val(ConstText10.Text) > 8191)
             {
                 Interaction.MsgBox("定速値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
             }
 
-            if (Conversions.ToDouble(RateText10.Text) < 1 | Conversions.ToDouble(RateText10.Text) > 8191)
+            if (Conversion.Val(RateText10.Text) < 1 | Conversion.Val(RateText10.Text) > 8191)
             {
                 Interaction.MsgBox("加減速レート値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
             }
 
-            if (Conversions.ToDouble(RangeText10.Text) < 1 | Conversions.ToDouble(RangeText10.Text) > 8191)
+            if (Conversion.Val(RangeText10.Text) < 1 | Conversion.Val(RangeText10.Text) > 8191)
             {
                 Interaction.MsgBox("周波数レンジ値の設定範囲は1～8191です。再設定をしてください。", MsgBoxStyle.OkOnly);
                 cChk = 1;
@@ -459,7 +461,12 @@ namespace ALNOLIA
             short tempWTemp = Convert.ToInt16(wTemp);
             short i;
             
-            TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            if (0 != i)
+            {
+                Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
+                return;
+            }
             wTemp = tempWTemp;
             chVal = Convert.ToInt16(wTemp);
 
@@ -513,7 +520,12 @@ namespace ALNOLIA
             short tempWTemp = Convert.ToInt16(wTemp);
             short i;
 
-            TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            if (0 != i)
+            {
+                Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
+                return;
+            }
             wTemp = tempWTemp;
             chVal = Convert.ToInt16(wTemp);
 
@@ -658,7 +670,7 @@ namespace ALNOLIA
         //アドレスカウンタ WRITE 1st(1軸目の書き込みボタンを押下)
         private void CounterWriteButton10_Click(System.Object sender, System.EventArgs e)
         {
-            TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 0, Conversions.ToInteger(CountText10.Text));
+            TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 0, Convert.ToInt32(System.Math.Round(Conversion.Val(CountText10.Text))));
             short i;
         }
         private void CounterReadButton10_Click(System.Object sender, System.EventArgs e)
@@ -691,7 +703,7 @@ namespace ALNOLIA
         //アドレスカウンタ WRITE 2nd(2軸目の書き込みボタンを押下)
         private void CounterWriteButton21_Click(System.Object sender, System.EventArgs e)
         {
-            TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 1, Conversions.ToInteger(CountText21.Text));
+            TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 1, Convert.ToInt32(System.Math.Round(Conversion.Val(CountText21.Text))));
             short i;
         }
         private void CounterReadButton21_Click(System.Object sender, System.EventArgs e)
@@ -731,7 +743,7 @@ namespace ALNOLIA
             short i, p2, p4;
             
             //引数確認と設定
-            if (Conversions.ToDouble(IndexDataText21.Text) < 1 | Conversions.ToDouble(IndexDataText21.Text) > 16777215)
+            if (Conversion.Val(IndexDataText21.Text) < 1 | Conversion.Val(IndexDataText21.Text) > 16777215)
             {
                 Interaction.MsgBox("IndexDataの値は1～16,777,215です。値が範囲外なので再設定してください。", MsgBoxStyle.OkOnly);
                 chk = 1;
@@ -805,7 +817,7 @@ namespace ALNOLIA
             short i, p2, p4;
 
             //引数確認と設定
-            if (Conversions.ToDouble(IndexDataText10.Text) < 1 | Conversions.ToDouble(IndexDataText10.Text) > 16777215)
+            if (Conversion.Val(IndexDataText10.Text) < 1 | Conversion.Val(IndexDataText10.Text) > 16777215)
             {
                 Interaction.MsgBox("IndexDataの値は1～16,777,215です。値が範囲外なので再設定してください。", MsgBoxStyle.OkOnly);
                 cChk = 1;

@@ -107,12 +107,14 @@ namespace ALNOLIA.Tests
 		}
 
 		[Fact]
-		public void SpeedDataRead_WithTheUnitClosed_Fails()
+		public void SpeedDataRead_WhenTheUnitDoesNotAnswer_Fails()
 		{
 			VBSampleMenu window = Window.Opened();
-			window.DevCloseButton.PerformClick();
+			Environment.SetEnvironmentVariable("USBPMC_ID", "1");
+			var messages = Window.Messages(window.SetDataRead10.PerformClick);
+			Environment.SetEnvironmentVariable("USBPMC_ID", null);
 
-			Assert.Equal(new[] { "取得に失敗しました" }, Window.Messages(window.SetDataRead10.PerformClick));
+			Assert.Equal(new[] { "取得に失敗しました" }, messages);
 		}
 
 		[Fact]
@@ -166,7 +168,7 @@ namespace ALNOLIA.Tests
 		}
 
 		[Fact]
-		public void SlowdownPoint_OutOfRange_UnchecksTheBoxAndSendsNothing()
+		public void SlowdownPoint_OutOfRange_UnchecksTheBoxAndSendsOnlyOff()
 		{
 			VBSampleMenu window = Window.Opened();
 			window.DownPointText10.Text = "16777216";
@@ -177,7 +179,7 @@ namespace ALNOLIA.Tests
 			Assert.NotEmpty(messages);
 			Assert.All(messages, message => Assert.Equal("数値の範囲は0～16,777,215です。再設定してください。\r\n本コマンドは実行されませんでした\r\n", message));
 			Assert.False(window.DownPointSel10.Checked);
-			Assert.Empty(Window.Calls());
+			Assert.Equal(new[] { "Tusbpmc_Set_Slowdown(0, 0, 0, 0) = 0" }, Window.Calls());
 		}
 
 		[Fact]

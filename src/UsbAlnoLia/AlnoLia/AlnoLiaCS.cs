@@ -80,7 +80,11 @@ namespace ALNOLIA
 			short bfstus;
 
 			TempSpace = 0;
-			Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus);
+			if (Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus) != 0)
+			{
+				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
+				return;
+			}
 			TempSpace = stus;
 			stus = Convert.ToInt16(TempSpace);
 			bfstus = (short)((short)(stus & 0x1));
@@ -199,7 +203,11 @@ namespace ALNOLIA
 			object TempSpace;
 			short bfstus;
 			TempSpace = 0;
-			Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus);
+			if (Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus) != 0)
+			{
+				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
+				return;
+			}
 			TempSpace = stus;
 			stus = Convert.ToInt16(TempSpace);
 			bfstus = (short)((short)(stus & 0x1));
@@ -299,7 +307,7 @@ namespace ALNOLIA
 		private void DownPointSel10_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 
-			if (Conversions.ToDouble(DownPointText10.Text) >= 16777216)
+			if (DownPointSel10.CheckState == CheckState.Checked && (Conversion.Val(DownPointText10.Text) < 0 | Conversion.Val(DownPointText10.Text) >= 16777216))
 			{
 				Interaction.MsgBox("数値の範囲は0～16,777,215です。再設定してください。\r\n本コマンドは実行されませんでした" + "\r\n", MsgBoxStyle.OkOnly);
 				DownPointSel10.CheckState = CheckState.Unchecked;
@@ -319,7 +327,7 @@ namespace ALNOLIA
 		private void DownPointSel21_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 
-			if (Conversions.ToDouble(DownPointText21.Text) >= 16777216)
+			if (DownPointSel21.CheckState == CheckState.Checked && (Conversion.Val(DownPointText21.Text) < 0 | Conversion.Val(DownPointText21.Text) >= 16777216))
 			{
 				Interaction.MsgBox("数値の範囲は0～16,777,215です。再設定してください。\r\n本コマンドは実行されませんでした" + "\r\n", MsgBoxStyle.OkOnly);
 				DownPointSel21.CheckState = CheckState.Unchecked;
