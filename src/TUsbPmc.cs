@@ -42,7 +42,7 @@ namespace ALNOLIA
 
 		[DllImport("USBPMC.DLL", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
 
-		public static extern short Tusbpmc_Start_Control(short id, short ch, short dir_Renamed, short mode, int IndexData);
+		public static extern short Tusbpmc_Start_Control(short id, short ch, short dir, short mode, int IndexData);
 
 		[DllImport("USBPMC.DLL", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
 

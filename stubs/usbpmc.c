@@ -150,15 +150,15 @@ short Tusbpmc_Get_Status(short id, short ch, short *status)
 }
 
 /* mode 1 (index) moves IndexData pulses, CW (dir 0) up, CCW (dir 1) down; mode 0 runs until Stop_Control. */
-short Tusbpmc_Start_Control(short id, short ch, short dir_Renamed, short mode, int IndexData)
+short Tusbpmc_Start_Control(short id, short ch, short dir, short mode, int IndexData)
 {
 	short r = check(id, ch);
 	if (r == 0) {
 		channels[ch].running = mode == 0;
 		if (mode == 1)
-			channels[ch].counter += dir_Renamed == 0 ? IndexData : -IndexData;
+			channels[ch].counter += dir == 0 ? IndexData : -IndexData;
 	}
-	return logged(r, "Tusbpmc_Start_Control(%d, %d, %d, %d, %d)", id, ch, dir_Renamed, mode, IndexData);
+	return logged(r, "Tusbpmc_Start_Control(%d, %d, %d, %d, %d)", id, ch, dir, mode, IndexData);
 }
 
 short Tusbpmc_Stop_Control(short id, short ch, short mode)
