@@ -231,7 +231,6 @@ namespace ALNOLIA
         private void VBSampleMenu_Load(System.Object sender, System.EventArgs e)
         {
             short i;
-            int j;
 
             //'起動処理
 
@@ -275,21 +274,13 @@ namespace ALNOLIA
             RangeReadData10.BackColor = System.Drawing.Color.LightGray;
             short i;
             short id = Conversions.ToShort(Id1.Text);
-            int chId = 0;
-            object Speed = null;
-            object Const = null;
-            object Rate = null;
-            object Range = null;
-            short tempSpeed = Convert.ToInt16(Speed);
-            short tempConst = Convert.ToInt16(Const);
-            short tempRate = Convert.ToInt16(Rate);
-            short tempRange = Convert.ToInt16(Range);
+            short chId = 0;
+            short Speed = 0;
+            short Const = 0;
+            short Rate = 0;
+            short Range = 0;
             
-            i = TUSBPMC.Tusbpmc_Get_PmcStatus(id, Convert.ToInt16(chId), ref tempSpeed, ref tempConst, ref tempRate, ref tempRange);
-            Range = tempRange;
-            Rate = tempRate;
-            Const = tempConst;
-            Speed = tempSpeed;
+            i = TUSBPMC.Tusbpmc_Get_PmcStatus(id, chId, ref Speed, ref Const, ref Rate, ref Range);
 
             //'戻り値はゼロか？
             if (0 == i)
@@ -326,21 +317,13 @@ namespace ALNOLIA
             short id = Conversions.ToShort(Id1.Text);
 
             // チャンネル番号(軸情報)=>２軸目が選択されたので１を指定する
-            int chId = 1;
-            object Speed = null;
-            object Const = null;
-            object Rate = null;
-            object Range = null;
-            short tempSpeed = Convert.ToInt16(Speed);
-            short tempConst = Convert.ToInt16(Const);
-            short tempRate = Convert.ToInt16(Rate);
-            short tempRange = Convert.ToInt16(Range);
+            short chId = 1;
+            short Speed = 0;
+            short Const = 0;
+            short Rate = 0;
+            short Range = 0;
            
-            i = TUSBPMC.Tusbpmc_Get_PmcStatus(id, Convert.ToInt16(chId), ref tempSpeed, ref tempConst, ref tempRate, ref tempRange);
-            Range = tempRange;
-            Rate = tempRate;
-            Const = tempConst;
-            Speed = tempSpeed;
+            i = TUSBPMC.Tusbpmc_Get_PmcStatus(id, chId, ref Speed, ref Const, ref Rate, ref Range);
 
             //'戻り値はゼロか？
             if (0 == i)
@@ -454,21 +437,17 @@ namespace ALNOLIA
         private void GetStatus10_Click(System.Object sender, System.EventArgs e)
         {
             short chId = 0;    //チャンネル番号
-            int chVal = 0;    //信号状態格納用
-            object wTemp = null;
+            short chVal = 0;    //信号状態格納用
             string p5, p6;
             object p7;
-            short tempWTemp = Convert.ToInt16(wTemp);
             short i;
             
-            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), chId, ref chVal);
             if (0 != i)
             {
                 Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
                 return;
             }
-            wTemp = tempWTemp;
-            chVal = Convert.ToInt16(wTemp);
 
             //=====CW LS=====
             i = Convert.ToInt16(chVal & 1);
@@ -513,21 +492,17 @@ namespace ALNOLIA
         private void GetStatus21_Click(System.Object sender, System.EventArgs e)
         {
             short chId = 1;    //チャンネル番号
-            int chVal = 0;    //信号状態格納用
-            object wTemp = null;
+            short chVal = 0;    //信号状態格納用
             string p5, p6;
             object p7;
-            short tempWTemp = Convert.ToInt16(wTemp);
             short i;
 
-            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), Convert.ToInt16(chId), ref tempWTemp);
+            i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), chId, ref chVal);
             if (0 != i)
             {
                 Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
                 return;
             }
-            wTemp = tempWTemp;
-            chVal = Convert.ToInt16(wTemp);
 
             //=====CW LS=====
             i = Convert.ToInt16(chVal & 1);
@@ -671,7 +646,6 @@ namespace ALNOLIA
         private void CounterWriteButton10_Click(System.Object sender, System.EventArgs e)
         {
             TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 0, Convert.ToInt32(System.Math.Round(Conversion.Val(CountText10.Text))));
-            short i;
         }
         private void CounterReadButton10_Click(System.Object sender, System.EventArgs e)
         {
@@ -681,12 +655,9 @@ namespace ALNOLIA
             short i;
 
             // 読み出し値格納用
-            int k1 = 0;
-            object Address = null;
-            int tempAddress = Convert.ToInt32(Address);
+            int Address = 0;
 
-            i = TUSBPMC.Tusbpmc_Get_AddrCounter(Conversions.ToShort(Id1.Text), 0, ref tempAddress);
-            Address = tempAddress;
+            i = TUSBPMC.Tusbpmc_Get_AddrCounter(Conversions.ToShort(Id1.Text), 0, ref Address);
 
             //'戻り値はゼロか？
             if (0 == i)
@@ -704,7 +675,6 @@ namespace ALNOLIA
         private void CounterWriteButton21_Click(System.Object sender, System.EventArgs e)
         {
             TUSBPMC.Tusbpmc_Set_AddrCounter(Conversions.ToShort(Id1.Text), 1, Convert.ToInt32(System.Math.Round(Conversion.Val(CountText21.Text))));
-            short i;
         }
         private void CounterReadButton21_Click(System.Object sender, System.EventArgs e)
         {
@@ -714,11 +684,8 @@ namespace ALNOLIA
             short i;
 
             // 読み出し値格納用
-            int k1 = 1;
-            object Address2 = null;
-            int tempAddress = Convert.ToInt32(Address2);
-            i = TUSBPMC.Tusbpmc_Get_AddrCounter(Conversions.ToShort(Id1.Text), 1, ref tempAddress);
-            Address2 = tempAddress;
+            int Address2 = 0;
+            i = TUSBPMC.Tusbpmc_Get_AddrCounter(Conversions.ToShort(Id1.Text), 1, ref Address2);
 
             //'戻り値はゼロか？
             if (0 == i)
