@@ -7,8 +7,8 @@ namespace ALNOLIA
 {
 	internal partial class VBSampleMenu : System.Windows.Forms.Form
 	{
-		private bool DDSTABCONTROLSTOREInitialized;
-		private short DDSTABCONTROLSTORE;
+		private bool currentTabInitialized;
+		private short currentTab;
 
 		private void DevCloseButton_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
@@ -107,10 +107,10 @@ namespace ALNOLIA
 
         private void TabControl1_SelectedIndexChanged(System.Object eventSender, System.EventArgs eventArgs)
         {
-            if (!DDSTABCONTROLSTOREInitialized)
+            if (!currentTabInitialized)
             {
-                DDSTABCONTROLSTOREInitialized = true;
-                DDSTABCONTROLSTORE = Convert.ToInt16(TabControl1.SelectedIndex);
+                currentTabInitialized = true;
+                currentTab = Convert.ToInt16(TabControl1.SelectedIndex);
             }
 
             if (TabControl1.SelectedIndex == 1)
@@ -225,7 +225,7 @@ namespace ALNOLIA
                 AddressText10.Enabled = true;
             }
 
-            DDSTABCONTROLSTORE = Convert.ToInt16(TabControl1.SelectedIndex);    //カレントTabをStore
+            currentTab = Convert.ToInt16(TabControl1.SelectedIndex);    //カレントTabをStore
         }
 
         private void VBSampleMenu_Load(System.Object sender, System.EventArgs e)
@@ -438,8 +438,7 @@ namespace ALNOLIA
         {
             short chId = 0;    //チャンネル番号
             short chVal = 0;    //信号状態格納用
-            string p5, p6;
-            object p7;
+            string cwState, ccwState, hpState;
             short i;
             
             i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), chId, ref chVal);
@@ -454,11 +453,11 @@ namespace ALNOLIA
 
             if (0 == i)
             {
-                p5 = "OFF---接点が開いています。";
+                cwState = "OFF---接点が開いています。";
             }
             else
             {
-                p5 = "O N---接点が閉じています。";
+                cwState = "O N---接点が閉じています。";
             }
 
             i = Convert.ToInt16(chVal & 2);
@@ -466,11 +465,11 @@ namespace ALNOLIA
             //=====CCW LS=====
             if (0 == i)
             {
-                p6 = "OFF---接点が開いています。";
+                ccwState = "OFF---接点が開いています。";
             }
             else
             {
-                p6 = "O N---接点が閉じています。";
+                ccwState = "O N---接点が閉じています。";
             }
 
             //=====H.P ls=====
@@ -478,23 +477,22 @@ namespace ALNOLIA
 
             if (0 == i)
             {
-                p7 = "OFF---接点が開いています。";
+                hpState = "OFF---接点が開いています。";
             }
             else
             {
-                p7 = "O N---接点が閉じています。";
+                hpState = "O N---接点が閉じています。";
             }
 
             //=====メッセージで表示=====
-            Interaction.MsgBox(" CW LS 入力状態は現在、" + p5 + "\r" + "\n" + "CCW LS 入力状態は現在、" + p6 + "\r" + "\n" + "H.P LS 入力状態は現在、" + p7 + '\r' + '\n', MsgBoxStyle.OkOnly);
+            Interaction.MsgBox(" CW LS 入力状態は現在、" + cwState + "\r" + "\n" + "CCW LS 入力状態は現在、" + ccwState + "\r" + "\n" + "H.P LS 入力状態は現在、" + hpState + '\r' + '\n', MsgBoxStyle.OkOnly);
 		}
 
         private void GetStatus21_Click(System.Object sender, System.EventArgs e)
         {
             short chId = 1;    //チャンネル番号
             short chVal = 0;    //信号状態格納用
-            string p5, p6;
-            object p7;
+            string cwState, ccwState, hpState;
             short i;
 
             i = TUSBPMC.Tusbpmc_Get_Status(Conversions.ToShort(Id1.Text), chId, ref chVal);
@@ -509,12 +507,12 @@ namespace ALNOLIA
 
             if (0 == i)
             {
-                p5 = "OFF---接点が開いています。";
+                cwState = "OFF---接点が開いています。";
             }
 
             else
             {
-                p5 = "O N---接点が閉じています。";
+                cwState = "O N---接点が閉じています。";
             }
 
             i = Convert.ToInt16(chVal & 2);
@@ -522,12 +520,12 @@ namespace ALNOLIA
             //=====CCW LS=====
             if (0 == i)
             {
-                p6 = "OFF---接点が開いています。";
+                ccwState = "OFF---接点が開いています。";
             }
 
             else
             {
-                p6 = "O N---接点が閉じています。";
+                ccwState = "O N---接点が閉じています。";
             }
 
             //=====H.P ls=====
@@ -535,16 +533,16 @@ namespace ALNOLIA
 
             if (0 == i)
             {
-                p7 = "OFF---接点が開いています。";
+                hpState = "OFF---接点が開いています。";
             }
 
             else
             {
-                p7 = "O N---接点が閉じています。";
+                hpState = "O N---接点が閉じています。";
             }
 
             //=====メッセージで表示=====
-            Interaction.MsgBox(" CW LS 入力状態は現在、" + p5 + '\r' + '\n' + "CCW LS 入力状態は現在、" + p6 + '\r' + '\n' + "H.P LS 入力状態は現在、" + p7 + '\r' + '\n', MsgBoxStyle.OkOnly);
+            Interaction.MsgBox(" CW LS 入力状態は現在、" + cwState + '\r' + '\n' + "CCW LS 入力状態は現在、" + ccwState + '\r' + '\n' + "H.P LS 入力状態は現在、" + hpState + '\r' + '\n', MsgBoxStyle.OkOnly);
 		}
 
         private void TabChange()
@@ -705,9 +703,9 @@ namespace ALNOLIA
             short chk = 0;
             //''スタートボタンが押された場合の処理を記載する
             // 初期化
-            int TempW1;
+            int indexData;
             //変数格納用
-            short i, p2, p4;
+            short i, dir, mode;
             
             //引数確認と設定
             if (Conversion.Val(IndexDataText21.Text) < 1 | Conversion.Val(IndexDataText21.Text) > 16777215)
@@ -723,48 +721,48 @@ namespace ALNOLIA
 
             if (CwCheck21.Checked)
             {
-                p2 = 0;
+                dir = 0;
             }
             
             else
             {
-                p2 = 1;
+                dir = 1;
             }
 
             if (CcwCheck21.Checked)
             {
-                p2 = 1;
+                dir = 1;
             }
             
             else
             {
-                p2 = 0;
+                dir = 0;
             }
 
             if (ContCheck21.Checked)
             {
-                p4 = 0;
+                mode = 0;
             }
             
             else
             {
-                p4 = 1;
+                mode = 1;
             }
 
             if (IndexCheck21.Checked)
             {
-                p4 = 1;
+                mode = 1;
             }
             
             else
             {
-                p4 = 0;
+                mode = 0;
             }
 
             if (chk == 0)
             {
-                TempW1 = Convert.ToInt32(System.Math.Round(Conversion.Val(IndexDataText21.Text)));
-                i = TUSBPMC.Tusbpmc_Start_Control(Conversions.ToShort(Id1.Text), 1, p2, p4, TempW1);
+                indexData = Convert.ToInt32(System.Math.Round(Conversion.Val(IndexDataText21.Text)));
+                i = TUSBPMC.Tusbpmc_Start_Control(Conversions.ToShort(Id1.Text), 1, dir, mode, indexData);
             }
 
             else
@@ -779,9 +777,9 @@ namespace ALNOLIA
             short cChk = 0;
             //''スタートボタンが押された場合の処理を記載する
             // 初期化
-            int TempW1;
+            int indexData;
             //変数格納用
-            short i, p2, p4;
+            short i, dir, mode;
 
             //引数確認と設定
             if (Conversion.Val(IndexDataText10.Text) < 1 | Conversion.Val(IndexDataText10.Text) > 16777215)
@@ -797,48 +795,48 @@ namespace ALNOLIA
 
             if (CwCheck10.Checked)
             {
-                p2 = 0;
+                dir = 0;
             }
             
             else
             {
-                p2 = 1;
+                dir = 1;
             }
 
             if (CcwCheck10.Checked)
             {
-                p2 = 1;
+                dir = 1;
             }
             
             else
             {
-                p2 = 0;
+                dir = 0;
             }
 
             if (ContCheck10.Checked)
             {
-                p4 = 0;
+                mode = 0;
             }
             
             else
             {
-                p4 = 1;
+                mode = 1;
             }
 
             if (IndexCheck10.Checked)
             {
-                p4 = 1;
+                mode = 1;
             }
             
             else
             {
-                p4 = 0;
+                mode = 0;
             }
 
             if (cChk == 0)
             {
-                TempW1 = Convert.ToInt32(System.Math.Round(Conversion.Val(IndexDataText10.Text)));
-                i = TUSBPMC.Tusbpmc_Start_Control(Conversions.ToShort(Id1.Text), 0, p2, p4, TempW1);
+                indexData = Convert.ToInt32(System.Math.Round(Conversion.Val(IndexDataText10.Text)));
+                i = TUSBPMC.Tusbpmc_Start_Control(Conversions.ToShort(Id1.Text), 0, dir, mode, indexData);
             }
 
             else
