@@ -64,8 +64,8 @@ namespace ALNOLIA
 		private void GetLimitStatus10_Click(System.Object sender, System.EventArgs e)
 		{
 			short id = Conversions.ToShort(Id1.Text);
-			int ch = 0;
-			short stus = Convert.ToInt16(0);
+			short ch = 0;
+			short stus = 0;
 			string limitmode1;
 			string limitmode2;
 			string limitmode3;
@@ -76,18 +76,14 @@ namespace ALNOLIA
 			string limitmode8;
 			string limitmode9;
 			string limitmode10;
-			object TempSpace;
 			short bfstus;
 
-			TempSpace = 0;
-			if (Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus) != 0)
+			if (Tusbpmc_Get_LimitStatus(id, ch, ref stus) != 0)
 			{
 				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
 				return;
 			}
-			TempSpace = stus;
-			stus = Convert.ToInt16(TempSpace);
-			bfstus = (short)((short)(stus & 0x1));
+			bfstus = (short)(stus & 0x1);
 			if (bfstus == 0)
 			{
 				limitmode2 = "N.O";
@@ -96,7 +92,7 @@ namespace ALNOLIA
 			{
 				limitmode2 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x2));
+			bfstus = (short)(stus & 0x2);
 			if (bfstus == 0)
 			{
 				limitmode3 = "N.O";
@@ -105,7 +101,7 @@ namespace ALNOLIA
 			{
 				limitmode3 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x4));
+			bfstus = (short)(stus & 0x4);
 			if (bfstus == 0)
 			{
 				limitmode4 = "無効";
@@ -114,7 +110,7 @@ namespace ALNOLIA
 			{
 				limitmode4 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x8));
+			bfstus = (short)(stus & 0x8);
 			if (bfstus == 0)
 			{
 				limitmode5 = "無効";
@@ -123,7 +119,7 @@ namespace ALNOLIA
 			{
 				limitmode5 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x10));
+			bfstus = (short)(stus & 0x10);
 			if (bfstus == 0)
 			{
 				limitmode6 = "無効";
@@ -132,7 +128,7 @@ namespace ALNOLIA
 			{
 				limitmode6 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x20));
+			bfstus = (short)(stus & 0x20);
 			if (bfstus == 0)
 			{
 				limitmode7 = "緩停止";
@@ -141,7 +137,7 @@ namespace ALNOLIA
 			{
 				limitmode7 = "急停止";
 			}
-			bfstus = (short)((short)(stus & 0x40));
+			bfstus = (short)(stus & 0x40);
 			if (bfstus == 0)
 			{
 				limitmode8 = "緩停止";
@@ -150,7 +146,7 @@ namespace ALNOLIA
 			{
 				limitmode8 = "急停止";
 			}
-			bfstus = (short)((short)(stus & 0x80));
+			bfstus = (short)(stus & 0x80);
 			if (bfstus == 0)
 			{
 				limitmode9 = "N.O";
@@ -159,7 +155,7 @@ namespace ALNOLIA
 			{
 				limitmode9 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x100));
+			bfstus = (short)(stus & 0x100);
 			if (bfstus == 0)
 			{
 				limitmode10 = "無効";
@@ -168,7 +164,7 @@ namespace ALNOLIA
 			{
 				limitmode10 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x200));
+			bfstus = (short)(stus & 0x200);
 			if (bfstus == 0)
 			{
 				limitmode1 = "緩停止";
@@ -188,8 +184,8 @@ namespace ALNOLIA
 		private void GetLimitStatus21_Click(System.Object sender, System.EventArgs e)
 		{
 			short id = Conversions.ToShort(Id1.Text);
-			int ch = 1;
-			short stus = Convert.ToInt16(0);
+			short ch = 1;
+			short stus = 0;
 			string limitmode1;
 			string limitmode2;
 			string limitmode3;
@@ -200,17 +196,13 @@ namespace ALNOLIA
 			string limitmode8;
 			string limitmode9;
 			string limitmode10;
-			object TempSpace;
 			short bfstus;
-			TempSpace = 0;
-			if (Tusbpmc_Get_LimitStatus(id, (short)ch, ref stus) != 0)
+			if (Tusbpmc_Get_LimitStatus(id, ch, ref stus) != 0)
 			{
 				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
 				return;
 			}
-			TempSpace = stus;
-			stus = Convert.ToInt16(TempSpace);
-			bfstus = (short)((short)(stus & 0x1));
+			bfstus = (short)(stus & 0x1);
 			if (bfstus == 0)
 			{
 				limitmode2 = "N.O";
@@ -219,7 +211,7 @@ namespace ALNOLIA
 			{
 				limitmode2 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x2));
+			bfstus = (short)(stus & 0x2);
 			if (bfstus == 0)
 			{
 				limitmode3 = "N.O";
@@ -228,7 +220,7 @@ namespace ALNOLIA
 			{
 				limitmode3 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x4));
+			bfstus = (short)(stus & 0x4);
 			if (bfstus == 0)
 			{
 				limitmode4 = "無効";
@@ -237,7 +229,7 @@ namespace ALNOLIA
 			{
 				limitmode4 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x8));
+			bfstus = (short)(stus & 0x8);
 			if (bfstus == 0)
 			{
 				limitmode5 = "無効";
@@ -246,7 +238,7 @@ namespace ALNOLIA
 			{
 				limitmode5 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x10));
+			bfstus = (short)(stus & 0x10);
 			if (bfstus == 0)
 			{
 				limitmode6 = "無効";
@@ -255,7 +247,7 @@ namespace ALNOLIA
 			{
 				limitmode6 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x20));
+			bfstus = (short)(stus & 0x20);
 			if (bfstus == 0)
 			{
 				limitmode7 = "緩停止";
@@ -264,7 +256,7 @@ namespace ALNOLIA
 			{
 				limitmode7 = "急停止";
 			}
-			bfstus = (short)((short)(stus & 0x40));
+			bfstus = (short)(stus & 0x40);
 			if (bfstus == 0)
 			{
 				limitmode8 = "緩停止";
@@ -273,7 +265,7 @@ namespace ALNOLIA
 			{
 				limitmode8 = "急停止";
 			}
-			bfstus = (short)((short)(stus & 0x80));
+			bfstus = (short)(stus & 0x80);
 			if (bfstus == 0)
 			{
 				limitmode9 = "N.O";
@@ -282,7 +274,7 @@ namespace ALNOLIA
 			{
 				limitmode9 = "N.C";
 			}
-			bfstus = (short)((short)(stus & 0x100));
+			bfstus = (short)(stus & 0x100);
 			if (bfstus == 0)
 			{
 				limitmode10 = "無効";
@@ -291,7 +283,7 @@ namespace ALNOLIA
 			{
 				limitmode10 = "有効";
 			}
-			bfstus = (short)((short)(stus & 0x200));
+			bfstus = (short)(stus & 0x200);
 			if (bfstus == 0)
 			{
 				limitmode1 = "緩停止";
@@ -375,11 +367,11 @@ namespace ALNOLIA
 
 			if (EncoderCheck21.CheckState == System.Windows.Forms.CheckState.Checked)
 			{
-				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 1, 1, (short)(sel));
+				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 1, 1, sel);
 			}
 			else
 			{
-				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 1, 0, (short)sel);
+				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 1, 0, sel);
 
 			}
 		}
@@ -412,11 +404,11 @@ namespace ALNOLIA
 
 			if ((EncoderCheck10.CheckState == System.Windows.Forms.CheckState.Checked))
 			{
-				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 0, 1, (short)(sel));
+				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 0, 1, sel);
 			}
 			else
 			{
-				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 0, 0, (short)sel);
+				Tusbpmc_Sel_Encoder(Conversions.ToShort(Id1.Text), 0, 0, sel);
 			}
 		}
 
@@ -433,7 +425,7 @@ namespace ALNOLIA
 				sel = 1;
 			}
 
-			Tusbpmc_Sel_Pout(Conversions.ToShort(Id1.Text), 0, (short)sel);
+			Tusbpmc_Sel_Pout(Conversions.ToShort(Id1.Text), 0, sel);
 
 		}
 
@@ -450,7 +442,7 @@ namespace ALNOLIA
 				sel = 1;
 			}
 
-			Tusbpmc_Sel_Pout(Conversions.ToShort(Id1.Text), 1, (short)sel);
+			Tusbpmc_Sel_Pout(Conversions.ToShort(Id1.Text), 1, sel);
 
 		}
 	}
