@@ -65,116 +65,116 @@ namespace ALNOLIA
 		{
 			short id = Conversions.ToShort(Id1.Text);
 			short ch = 0;
-			short stus = 0;
-			string limitmode1;
-			string limitmode2;
-			string limitmode3;
-			string limitmode4;
-			string limitmode5;
-			string limitmode6;
-			string limitmode7;
-			string limitmode8;
-			string limitmode9;
-			string limitmode10;
-			short bfstus;
+			short status = 0;
+			string hpStop;
+			string cwContact;
+			string ccwContact;
+			string swapInput;
+			string cwInput;
+			string ccwInput;
+			string cwStop;
+			string ccwStop;
+			string hpContact;
+			string hpInput;
+			short bit;
 
-			if (Tusbpmc_Get_LimitStatus(id, ch, ref stus) != 0)
+			if (Tusbpmc_Get_LimitStatus(id, ch, ref status) != 0)
 			{
 				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
 				return;
 			}
-			bfstus = (short)(stus & 0x1);
-			if (bfstus == 0)
+			bit = (short)(status & 0x1);
+			if (bit == 0)
 			{
-				limitmode2 = "N.O";
+				cwContact = "N.O";
 			}
 			else
 			{
-				limitmode2 = "N.C";
+				cwContact = "N.C";
 			}
-			bfstus = (short)(stus & 0x2);
-			if (bfstus == 0)
+			bit = (short)(status & 0x2);
+			if (bit == 0)
 			{
-				limitmode3 = "N.O";
-			}
-			else
-			{
-				limitmode3 = "N.C";
-			}
-			bfstus = (short)(stus & 0x4);
-			if (bfstus == 0)
-			{
-				limitmode4 = "無効";
+				ccwContact = "N.O";
 			}
 			else
 			{
-				limitmode4 = "有効";
+				ccwContact = "N.C";
 			}
-			bfstus = (short)(stus & 0x8);
-			if (bfstus == 0)
+			bit = (short)(status & 0x4);
+			if (bit == 0)
 			{
-				limitmode5 = "無効";
-			}
-			else
-			{
-				limitmode5 = "有効";
-			}
-			bfstus = (short)(stus & 0x10);
-			if (bfstus == 0)
-			{
-				limitmode6 = "無効";
+				swapInput = "無効";
 			}
 			else
 			{
-				limitmode6 = "有効";
+				swapInput = "有効";
 			}
-			bfstus = (short)(stus & 0x20);
-			if (bfstus == 0)
+			bit = (short)(status & 0x8);
+			if (bit == 0)
 			{
-				limitmode7 = "緩停止";
-			}
-			else
-			{
-				limitmode7 = "急停止";
-			}
-			bfstus = (short)(stus & 0x40);
-			if (bfstus == 0)
-			{
-				limitmode8 = "緩停止";
+				cwInput = "無効";
 			}
 			else
 			{
-				limitmode8 = "急停止";
+				cwInput = "有効";
 			}
-			bfstus = (short)(stus & 0x80);
-			if (bfstus == 0)
+			bit = (short)(status & 0x10);
+			if (bit == 0)
 			{
-				limitmode9 = "N.O";
-			}
-			else
-			{
-				limitmode9 = "N.C";
-			}
-			bfstus = (short)(stus & 0x100);
-			if (bfstus == 0)
-			{
-				limitmode10 = "無効";
+				ccwInput = "無効";
 			}
 			else
 			{
-				limitmode10 = "有効";
+				ccwInput = "有効";
 			}
-			bfstus = (short)(stus & 0x200);
-			if (bfstus == 0)
+			bit = (short)(status & 0x20);
+			if (bit == 0)
 			{
-				limitmode1 = "緩停止";
+				cwStop = "緩停止";
 			}
 			else
 			{
-				limitmode1 = "急停止";
+				cwStop = "急停止";
+			}
+			bit = (short)(status & 0x40);
+			if (bit == 0)
+			{
+				ccwStop = "緩停止";
+			}
+			else
+			{
+				ccwStop = "急停止";
+			}
+			bit = (short)(status & 0x80);
+			if (bit == 0)
+			{
+				hpContact = "N.O";
+			}
+			else
+			{
+				hpContact = "N.C";
+			}
+			bit = (short)(status & 0x100);
+			if (bit == 0)
+			{
+				hpInput = "無効";
+			}
+			else
+			{
+				hpInput = "有効";
+			}
+			bit = (short)(status & 0x200);
+			if (bit == 0)
+			{
+				hpStop = "緩停止";
+			}
+			else
+			{
+				hpStop = "急停止";
 			}
 
-			Interaction.MsgBox("H.P LS 停止モード　　　　　" + limitmode1 + "\r\nH.P LS 入力 　　　　　　　　" + limitmode10 + "\r\nH.P LS 接点タイプ　　　　　" + limitmode9 + "\r\nCCW LS 停止モード　　　　" + limitmode8 + "\r\nCW LS 停止モード　 　　　 " + limitmode7 + "\r\nCCW LS 入力　　　　　　　 " + limitmode6 + "\r\nCW LS 入力　　　　　　　　 " + limitmode5 + "\r\nCW<->CCW入力入替 　　" + limitmode4 + "\r\nCCW LS 接点タイプ　　　　" + limitmode3 + "\r\nCW LS 接点タイプ　　　　　" + limitmode2 + "\r\n", MsgBoxStyle.OkOnly);
+			Interaction.MsgBox("H.P LS 停止モード　　　　　" + hpStop + "\r\nH.P LS 入力 　　　　　　　　" + hpInput + "\r\nH.P LS 接点タイプ　　　　　" + hpContact + "\r\nCCW LS 停止モード　　　　" + ccwStop + "\r\nCW LS 停止モード　 　　　 " + cwStop + "\r\nCCW LS 入力　　　　　　　 " + ccwInput + "\r\nCW LS 入力　　　　　　　　 " + cwInput + "\r\nCW<->CCW入力入替 　　" + swapInput + "\r\nCCW LS 接点タイプ　　　　" + ccwContact + "\r\nCW LS 接点タイプ　　　　　" + cwContact + "\r\n", MsgBoxStyle.OkOnly);
 
 		}
 		private void LimitDataSet21_Click(System.Object sender, System.EventArgs e)
@@ -185,114 +185,114 @@ namespace ALNOLIA
 		{
 			short id = Conversions.ToShort(Id1.Text);
 			short ch = 1;
-			short stus = 0;
-			string limitmode1;
-			string limitmode2;
-			string limitmode3;
-			string limitmode4;
-			string limitmode5;
-			string limitmode6;
-			string limitmode7;
-			string limitmode8;
-			string limitmode9;
-			string limitmode10;
-			short bfstus;
-			if (Tusbpmc_Get_LimitStatus(id, ch, ref stus) != 0)
+			short status = 0;
+			string hpStop;
+			string cwContact;
+			string ccwContact;
+			string swapInput;
+			string cwInput;
+			string ccwInput;
+			string cwStop;
+			string ccwStop;
+			string hpContact;
+			string hpInput;
+			short bit;
+			if (Tusbpmc_Get_LimitStatus(id, ch, ref status) != 0)
 			{
 				Interaction.MsgBox("取得に失敗しました", MsgBoxStyle.OkOnly);
 				return;
 			}
-			bfstus = (short)(stus & 0x1);
-			if (bfstus == 0)
+			bit = (short)(status & 0x1);
+			if (bit == 0)
 			{
-				limitmode2 = "N.O";
+				cwContact = "N.O";
 			}
 			else
 			{
-				limitmode2 = "N.C";
+				cwContact = "N.C";
 			}
-			bfstus = (short)(stus & 0x2);
-			if (bfstus == 0)
+			bit = (short)(status & 0x2);
+			if (bit == 0)
 			{
-				limitmode3 = "N.O";
+				ccwContact = "N.O";
 			}
 			else
 			{
-				limitmode3 = "N.C";
+				ccwContact = "N.C";
 			}
-			bfstus = (short)(stus & 0x4);
-			if (bfstus == 0)
+			bit = (short)(status & 0x4);
+			if (bit == 0)
 			{
-				limitmode4 = "無効";
+				swapInput = "無効";
 			}
 			else
 			{
-				limitmode4 = "有効";
+				swapInput = "有効";
 			}
-			bfstus = (short)(stus & 0x8);
-			if (bfstus == 0)
+			bit = (short)(status & 0x8);
+			if (bit == 0)
 			{
-				limitmode5 = "無効";
+				cwInput = "無効";
 			}
 			else
 			{
-				limitmode5 = "有効";
+				cwInput = "有効";
 			}
-			bfstus = (short)(stus & 0x10);
-			if (bfstus == 0)
+			bit = (short)(status & 0x10);
+			if (bit == 0)
 			{
-				limitmode6 = "無効";
+				ccwInput = "無効";
 			}
 			else
 			{
-				limitmode6 = "有効";
+				ccwInput = "有効";
 			}
-			bfstus = (short)(stus & 0x20);
-			if (bfstus == 0)
+			bit = (short)(status & 0x20);
+			if (bit == 0)
 			{
-				limitmode7 = "緩停止";
+				cwStop = "緩停止";
 			}
 			else
 			{
-				limitmode7 = "急停止";
+				cwStop = "急停止";
 			}
-			bfstus = (short)(stus & 0x40);
-			if (bfstus == 0)
+			bit = (short)(status & 0x40);
+			if (bit == 0)
 			{
-				limitmode8 = "緩停止";
+				ccwStop = "緩停止";
 			}
 			else
 			{
-				limitmode8 = "急停止";
+				ccwStop = "急停止";
 			}
-			bfstus = (short)(stus & 0x80);
-			if (bfstus == 0)
+			bit = (short)(status & 0x80);
+			if (bit == 0)
 			{
-				limitmode9 = "N.O";
+				hpContact = "N.O";
 			}
 			else
 			{
-				limitmode9 = "N.C";
+				hpContact = "N.C";
 			}
-			bfstus = (short)(stus & 0x100);
-			if (bfstus == 0)
+			bit = (short)(status & 0x100);
+			if (bit == 0)
 			{
-				limitmode10 = "無効";
+				hpInput = "無効";
 			}
 			else
 			{
-				limitmode10 = "有効";
+				hpInput = "有効";
 			}
-			bfstus = (short)(stus & 0x200);
-			if (bfstus == 0)
+			bit = (short)(status & 0x200);
+			if (bit == 0)
 			{
-				limitmode1 = "緩停止";
+				hpStop = "緩停止";
 			}
 			else
 			{
-				limitmode1 = "急停止";
+				hpStop = "急停止";
 			}
-			Interaction.MsgBox("H.P LS 停止モード　　　　　" + limitmode1 + "\r\nH.P LS 入力 　　　　　　　　" + limitmode10 + "\r\nH.P LS 接点タイプ　　　　　" + limitmode9 + "\r\nCCW LS 停止モード　　　　" + limitmode8 + "\r\nCW LS 停止モード　 　　　 " + limitmode7 + "\r\nCCW LS 入力　　　　　　　 " + limitmode6 + "\r\nCW LS 入力　　　　　　　　 " + limitmode5 + "\r\nCW<->CCW入力入替 　　" + limitmode4 + "\r\nCCW LS 接点タイプ　　　　" + limitmode3 + "\r\nCW LS 接点タイプ　　　　　" + limitmode2 + "\r\n", MsgBoxStyle.OkOnly);
+			Interaction.MsgBox("H.P LS 停止モード　　　　　" + hpStop + "\r\nH.P LS 入力 　　　　　　　　" + hpInput + "\r\nH.P LS 接点タイプ　　　　　" + hpContact + "\r\nCCW LS 停止モード　　　　" + ccwStop + "\r\nCW LS 停止モード　 　　　 " + cwStop + "\r\nCCW LS 入力　　　　　　　 " + ccwInput + "\r\nCW LS 入力　　　　　　　　 " + cwInput + "\r\nCW<->CCW入力入替 　　" + swapInput + "\r\nCCW LS 接点タイプ　　　　" + ccwContact + "\r\nCW LS 接点タイプ　　　　　" + cwContact + "\r\n", MsgBoxStyle.OkOnly);
 
 		}
 
